@@ -784,6 +784,45 @@ namespace StrongTypesNS {
             this.Rows.Remove(row);
         }
     }
+    
+    /// <summary>
+    /// A row of orderPositionDataTable, built by its NewRowFromBuilder.
+    /// </summary>
+    public class orderPositionRow : global::System.Data.DataRow {
+        
+        internal orderPositionRow(global::System.Data.DataRowBuilder rb) : 
+                base(rb) {
+        }
+    }
+    
+    /// <summary>
+    /// What the typed row events of orderPositionDataTable pass: the row and what happened to it.
+    /// </summary>
+    public class orderPositionRowChangeEvent : global::System.EventArgs {
+        
+        private orderPositionRow eventRow;
+        
+        private global::System.Data.DataRowAction eventAction;
+        
+        public orderPositionRowChangeEvent(orderPositionRow row, global::System.Data.DataRowAction action) {
+            this.eventRow = row;
+            this.eventAction = action;
+        }
+        
+        public orderPositionRow Row {
+            get {
+                return this.eventRow;
+            }
+        }
+        
+        public global::System.Data.DataRowAction Action {
+            get {
+                return this.eventAction;
+            }
+        }
+    }
+    
+    public delegate void orderPositionRowChangeEventHandler(object sender, orderPositionRowChangeEvent e);
 }
 
 #pragma warning restore 1591

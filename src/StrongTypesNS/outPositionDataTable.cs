@@ -806,4 +806,43 @@ namespace StrongTypesNS {
             this.Rows.Remove(row);
         }
     }
+    
+    /// <summary>
+    /// A row of outPositionDataTable, built by its NewRowFromBuilder.
+    /// </summary>
+    public class outPositionRow : global::System.Data.DataRow {
+        
+        internal outPositionRow(global::System.Data.DataRowBuilder rb) : 
+                base(rb) {
+        }
+    }
+    
+    /// <summary>
+    /// What the typed row events of outPositionDataTable pass: the row and what happened to it.
+    /// </summary>
+    public class outPositionRowChangeEvent : global::System.EventArgs {
+        
+        private outPositionRow eventRow;
+        
+        private global::System.Data.DataRowAction eventAction;
+        
+        public outPositionRowChangeEvent(outPositionRow row, global::System.Data.DataRowAction action) {
+            this.eventRow = row;
+            this.eventAction = action;
+        }
+        
+        public outPositionRow Row {
+            get {
+                return this.eventRow;
+            }
+        }
+        
+        public global::System.Data.DataRowAction Action {
+            get {
+                return this.eventAction;
+            }
+        }
+    }
+    
+    public delegate void outPositionRowChangeEventHandler(object sender, outPositionRowChangeEvent e);
 }
