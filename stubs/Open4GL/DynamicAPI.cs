@@ -123,7 +123,8 @@ namespace Progress.Open4GL.DynamicAPI
 
       /// <summary>
       /// The table's rows as the server sees them: each field's value by name, read from the
-      /// column whose user order is the field's column index.
+      /// column whose user order is the field's column index. A row deleted from the table is
+      /// left out.
       /// </summary>
       internal List<Dictionary<string, object>> ToRows(DataTable table)
       {
@@ -133,6 +134,8 @@ namespace Progress.Open4GL.DynamicAPI
          DataColumn[] columns = FieldColumns.Select(c => ProDataTable.ColumnAt(table, c)).ToArray();
          foreach (DataRow row in table.Rows)
          {
+            if (row.RowState == DataRowState.Deleted)
+               continue;
             Dictionary<string, object> values = new Dictionary<string, object>();
             for (int i = 0; i < FieldNames.Length; i++)
                values[FieldNames[i]] = row.IsNull(columns[i]) ? null

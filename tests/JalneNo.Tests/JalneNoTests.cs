@@ -109,6 +109,10 @@ public class JalneNoTests
       orderPositionDataTable lines = new orderPositionDataTable();
       TypedTableTests.AddLine(lines, 20, "107", "TITLE", 4);
       TypedTableTests.AddLine(lines, 10, "978-106", "ISBN", 3);
+      // A line deleted after AcceptChanges is not ordered.
+      TypedTableTests.AddLine(lines, 30, "106", "TITLE", 1);
+      lines.AcceptChanges();
+      lines[2].Delete();
 
       outPositionDataTable positions = Order(lines, out string idType, out int errorNumber, out string orderNumber);
       Order(lines, out _, out _, out string nextOrderNumber);
