@@ -9,9 +9,9 @@ namespace StrongTypesNS {
         
         internal void SetarticleTypeOEProps() {
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["itemType"], 0);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["itemType"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["itemType"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["Description"], 1);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["Description"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["Description"], Progress.Open4GL.Parameter.PRO_CHARACTER);
         }
         
         public articleTypeDataTable() {

@@ -9,9 +9,9 @@ namespace StrongTypesNS {
         
         internal void SetcustomerTypeOEProps() {
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["identificationType"], 0);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["identificationType"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["identificationType"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["Description"], 1);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["Description"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["Description"], Progress.Open4GL.Parameter.PRO_CHARACTER);
         }
         
         public customerTypeDataTable() {

@@ -9,17 +9,17 @@ namespace StrongTypesNS {
         
         internal void SetinputTableOEProps() {
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["lineNumber"], 0);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["lineNumber"], 4); /*Integer*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["lineNumber"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["identificationType"], 1);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["identificationType"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["identificationType"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["identificationNumber"], 2);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["identificationNumber"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["identificationNumber"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["itemNumber"], 3);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["itemNumber"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["itemNumber"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["itemType"], 4);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["itemType"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["itemType"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["requestedAmount"], 5);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["requestedAmount"], 4); /*Integer*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["requestedAmount"], Progress.Open4GL.Parameter.PRO_INTEGER);
         }
         
         public inputTableDataTable() {

@@ -97,84 +97,83 @@ namespace StrongTypesNS {
             // and AddorderPositionRow fills its value array. A new column must get the next number
             // here, in InitClass and in that array, or positions stop lining up.
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["lineNumber"], 0);    
-            // The type codes carry their own trailing notes. A column's code has to agree with the
-            // .NET type given to it in InitClass, for example Decimal for the decimal price
-            // columns and Date for DelDat.
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["lineNumber"], 4); /*Integer*/ 
+            // A column's type code has to agree with the .NET type given to it in InitClass, for
+            // example PRO_DECIMAL for the decimal price columns and PRO_DATE for DelDat.
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["lineNumber"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["itemNumber"], 1);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["itemNumber"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["itemNumber"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["itemType"], 2);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["itemType"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["itemType"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["requestedAmount"], 3);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["requestedAmount"], 4); /*Integer*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["requestedAmount"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["refernceNumberPosition"], 4);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["refernceNumberPosition"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["refernceNumberPosition"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["identificationPlaceOfDelivery"], 5);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["identificationPlaceOfDelivery"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["identificationPlaceOfDelivery"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["orderType"], 6);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["orderType"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["orderType"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["partyAttribute"], 7);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["partyAttribute"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["partyAttribute"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["salesmanCode"], 8);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["salesmanCode"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["salesmanCode"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["cexNumber"], 9);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["cexNumber"], 4); /*Integer*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["cexNumber"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["orderNumber"], 10);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["orderNumber"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["orderNumber"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["positionType"], 11);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["positionType"], 4); /*Integer*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["positionType"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["titleDescription"], 12);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["titleDescription"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["titleDescription"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["singlePrice"], 13);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["singlePrice"], 5); /*Decimal*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["singlePrice"], Progress.Open4GL.Parameter.PRO_DECIMAL);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["discountPercent"], 14);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["discountPercent"], 5); /*Decimal*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["discountPercent"], Progress.Open4GL.Parameter.PRO_DECIMAL);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["sumPrice"], 15);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["sumPrice"], 5); /*Decimal*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["sumPrice"], Progress.Open4GL.Parameter.PRO_DECIMAL);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["DiscountValue"], 16);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["DiscountValue"], 5); /*Decimal*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["DiscountValue"], Progress.Open4GL.Parameter.PRO_DECIMAL);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["ImportTaxRate"], 17);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["ImportTaxRate"], 5); /*Decimal*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["ImportTaxRate"], Progress.Open4GL.Parameter.PRO_DECIMAL);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["ImportTaxVal"], 18);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["ImportTaxVal"], 5); /*Decimal*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["ImportTaxVal"], Progress.Open4GL.Parameter.PRO_DECIMAL);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["ParPos"], 19);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["ParPos"], 4); /*Integer*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["ParPos"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["DelDat"], 20);    
             // DelDat is the only column tagged as a date. Its .NET column type is DateTime, so any
             // time-of-day part a caller stores sits next to a backend type named Date.
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["DelDat"], 2); /*Date*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["DelDat"], Progress.Open4GL.Parameter.PRO_DATE);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPIbf"], 21);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIbf"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIbf"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPIbi"], 22);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIbi"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIbi"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPIbz"], 23);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIbz"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIbz"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPIea"], 24);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIea"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIea"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPIfn"], 25);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIfn"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIfn"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPIHa"], 26);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIHa"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIHa"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPIne"], 27);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIne"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPIne"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPMdu"], 28);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPMdu"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPMdu"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPORe"], 29);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPORe"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPORe"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPPRe"], 30);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPPRe"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPPRe"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["FTPCst"], 31);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPCst"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["FTPCst"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["positionText01"], 32);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["positionText01"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["positionText01"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["positionText02"], 33);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["positionText02"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["positionText02"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["positionText03"], 34);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["positionText03"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["positionText03"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["licenseKeyList"], 35);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["licenseKeyList"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["licenseKeyList"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["subscriptionID"], 36);    
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["subscriptionID"], 1); /*Character*/ 
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["subscriptionID"], Progress.Open4GL.Parameter.PRO_CHARACTER);
         }
         		
         /// <summary>

@@ -9,23 +9,23 @@ namespace StrongTypesNS {
         
         internal void SetoutputTableOEProps() {
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["lineNumber"], 0);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["lineNumber"], 4); /*Integer*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["lineNumber"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["resultAmount"], 1);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["resultAmount"], 4); /*Integer*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["resultAmount"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["shortTitle"], 2);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["shortTitle"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["shortTitle"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["messageNumber"], 3);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["messageNumber"], 4); /*Integer*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["messageNumber"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["messageNbrZALVETRO"], 4);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["messageNbrZALVETRO"], 4); /*Integer*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["messageNbrZALVETRO"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["messageDscription"], 5);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["messageDscription"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["messageDscription"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["errorNumber"], 6);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["errorNumber"], 4); /*Integer*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["errorNumber"], Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["errorMessage"], 7);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["errorMessage"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["errorMessage"], Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(base.Columns["availabilityMessage"], 8);
-            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["availabilityMessage"], 1); /*Character*/
+            Progress.Open4GL.ProDataTable.SetColumnProType(base.Columns["availabilityMessage"], Progress.Open4GL.Parameter.PRO_CHARACTER);
         }
         
         public outputTableDataTable() {
