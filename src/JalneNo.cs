@@ -113,121 +113,122 @@ public class JalneNo : AppObject
    /// </summary>
    static JalneNo()
    {
-      // The fourth argument uses one code per kind of data across all tables: 4 for the counts and
-      // numbers, 1 for text, 5 for the price and percent fields, and 2 for DelDat. It must stay in
-      // line with the column types of the strongly typed table.
-      SerNewOrdHdr_MetaData1.setFieldDesc(1, "lineNumber", 0, 4, 0, 0, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(2, "itemNumber", 0, 1, 0, 1, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(3, "itemType", 0, 1, 0, 2, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(4, "requestedAmount", 0, 4, 0, 3, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(5, "refernceNumberPosition", 0, 1, 0, 4, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(6, "identificationPlaceOfDelivery", 0, 1, 0, 5, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(7, "orderType", 0, 1, 0, 6, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(8, "partyAttribute", 0, 1, 0, 7, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(9, "salesmanCode", 0, 1, 0, 8, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(10, "cexNumber", 0, 4, 0, 9, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(11, "orderNumber", 0, 1, 0, 10, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(12, "positionType", 0, 4, 0, 11, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(13, "titleDescription", 0, 1, 0, 12, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(14, "singlePrice", 0, 5, 0, 13, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(15, "discountPercent", 0, 5, 0, 14, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(16, "sumPrice", 0, 5, 0, 15, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(17, "DiscountValue", 0, 5, 0, 16, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(18, "ImportTaxRate", 0, 5, 0, 17, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(19, "ImportTaxVal", 0, 5, 0, 18, 0, "", "", 0, null, "");
+      // The fourth argument uses one type code per kind of data across all tables: PRO_INTEGER for
+      // the counts and numbers, PRO_CHARACTER for text, PRO_DECIMAL for the price and percent
+      // fields, and PRO_DATE for DelDat. It must stay in line with the column types of the strongly
+      // typed table.
+      SerNewOrdHdr_MetaData1.setFieldDesc(1, "lineNumber", 0, Parameter.PRO_INTEGER, 0, 0, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(2, "itemNumber", 0, Parameter.PRO_CHARACTER, 0, 1, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(3, "itemType", 0, Parameter.PRO_CHARACTER, 0, 2, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(4, "requestedAmount", 0, Parameter.PRO_INTEGER, 0, 3, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(5, "refernceNumberPosition", 0, Parameter.PRO_CHARACTER, 0, 4, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(6, "identificationPlaceOfDelivery", 0, Parameter.PRO_CHARACTER, 0, 5, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(7, "orderType", 0, Parameter.PRO_CHARACTER, 0, 6, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(8, "partyAttribute", 0, Parameter.PRO_CHARACTER, 0, 7, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(9, "salesmanCode", 0, Parameter.PRO_CHARACTER, 0, 8, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(10, "cexNumber", 0, Parameter.PRO_INTEGER, 0, 9, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(11, "orderNumber", 0, Parameter.PRO_CHARACTER, 0, 10, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(12, "positionType", 0, Parameter.PRO_INTEGER, 0, 11, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(13, "titleDescription", 0, Parameter.PRO_CHARACTER, 0, 12, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(14, "singlePrice", 0, Parameter.PRO_DECIMAL, 0, 13, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(15, "discountPercent", 0, Parameter.PRO_DECIMAL, 0, 14, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(16, "sumPrice", 0, Parameter.PRO_DECIMAL, 0, 15, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(17, "DiscountValue", 0, Parameter.PRO_DECIMAL, 0, 16, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(18, "ImportTaxRate", 0, Parameter.PRO_DECIMAL, 0, 17, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(19, "ImportTaxVal", 0, Parameter.PRO_DECIMAL, 0, 18, 0, "", "", 0, null, "");
       // From ParPos through FTPCst the ninth argument is 3 rather than 0. The same block carries
       // the same value in the output table.
-      SerNewOrdHdr_MetaData1.setFieldDesc(20, "ParPos", 0, 4, 0, 19, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(21, "DelDat", 0, 2, 0, 20, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(22, "FTPIbf", 0, 1, 0, 21, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(23, "FTPIbi", 0, 1, 0, 22, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(24, "FTPIbz", 0, 1, 0, 23, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(25, "FTPIea", 0, 1, 0, 24, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(26, "FTPIfn", 0, 1, 0, 25, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(27, "FTPIHa", 0, 1, 0, 26, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(28, "FTPIne", 0, 1, 0, 27, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(29, "FTPMdu", 0, 1, 0, 28, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(30, "FTPORe", 0, 1, 0, 29, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(31, "FTPPRe", 0, 1, 0, 30, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(32, "FTPCst", 0, 1, 0, 31, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(33, "positionText01", 0, 1, 0, 32, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(34, "positionText02", 0, 1, 0, 33, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(35, "positionText03", 0, 1, 0, 34, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(36, "licenseKeyList", 0, 1, 0, 35, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData1.setFieldDesc(37, "subscriptionID", 0, 1, 0, 36, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(20, "ParPos", 0, Parameter.PRO_INTEGER, 0, 19, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(21, "DelDat", 0, Parameter.PRO_DATE, 0, 20, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(22, "FTPIbf", 0, Parameter.PRO_CHARACTER, 0, 21, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(23, "FTPIbi", 0, Parameter.PRO_CHARACTER, 0, 22, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(24, "FTPIbz", 0, Parameter.PRO_CHARACTER, 0, 23, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(25, "FTPIea", 0, Parameter.PRO_CHARACTER, 0, 24, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(26, "FTPIfn", 0, Parameter.PRO_CHARACTER, 0, 25, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(27, "FTPIHa", 0, Parameter.PRO_CHARACTER, 0, 26, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(28, "FTPIne", 0, Parameter.PRO_CHARACTER, 0, 27, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(29, "FTPMdu", 0, Parameter.PRO_CHARACTER, 0, 28, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(30, "FTPORe", 0, Parameter.PRO_CHARACTER, 0, 29, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(31, "FTPPRe", 0, Parameter.PRO_CHARACTER, 0, 30, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(32, "FTPCst", 0, Parameter.PRO_CHARACTER, 0, 31, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(33, "positionText01", 0, Parameter.PRO_CHARACTER, 0, 32, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(34, "positionText02", 0, Parameter.PRO_CHARACTER, 0, 33, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(35, "positionText03", 0, Parameter.PRO_CHARACTER, 0, 34, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(36, "licenseKeyList", 0, Parameter.PRO_CHARACTER, 0, 35, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData1.setFieldDesc(37, "subscriptionID", 0, Parameter.PRO_CHARACTER, 0, 36, 0, "", "", 0, null, "");
 
       // Output fields 1 to 9 repeat the input layout, so both tables share the names and codes for
       // lineNumber through salesmanCode.
-      SerNewOrdHdr_MetaData2.setFieldDesc(1, "lineNumber", 0, 4, 0, 0, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(2, "itemNumber", 0, 1, 0, 1, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(3, "itemType", 0, 1, 0, 2, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(4, "requestedAmount", 0, 4, 0, 3, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(5, "refernceNumberPosition", 0, 1, 0, 4, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(6, "identificationPlaceOfDelivery", 0, 1, 0, 5, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(7, "orderType", 0, 1, 0, 6, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(8, "partyAttribute", 0, 1, 0, 7, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(9, "salesmanCode", 0, 1, 0, 8, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(10, "position", 0, 4, 0, 9, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(11, "subPosition", 0, 4, 0, 10, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(12, "orderAmount", 0, 4, 0, 11, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(13, "shortTitle", 0, 1, 0, 12, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(14, "messageNumber", 0, 4, 0, 13, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(15, "messageNbrZALVETRO", 0, 4, 0, 14, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(16, "messageDscription", 0, 1, 0, 15, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(17, "errorNumber", 0, 4, 0, 16, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(18, "errorMessage", 0, 1, 0, 17, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(19, "cexNumber", 0, 4, 0, 18, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(20, "orderNumber", 0, 1, 0, 19, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(21, "positionType", 0, 4, 0, 20, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(22, "titleDescription", 0, 1, 0, 21, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(23, "singlePrice", 0, 5, 0, 22, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(24, "discountPercent", 0, 5, 0, 23, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(25, "sumPrice", 0, 5, 0, 24, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(1, "lineNumber", 0, Parameter.PRO_INTEGER, 0, 0, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(2, "itemNumber", 0, Parameter.PRO_CHARACTER, 0, 1, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(3, "itemType", 0, Parameter.PRO_CHARACTER, 0, 2, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(4, "requestedAmount", 0, Parameter.PRO_INTEGER, 0, 3, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(5, "refernceNumberPosition", 0, Parameter.PRO_CHARACTER, 0, 4, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(6, "identificationPlaceOfDelivery", 0, Parameter.PRO_CHARACTER, 0, 5, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(7, "orderType", 0, Parameter.PRO_CHARACTER, 0, 6, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(8, "partyAttribute", 0, Parameter.PRO_CHARACTER, 0, 7, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(9, "salesmanCode", 0, Parameter.PRO_CHARACTER, 0, 8, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(10, "position", 0, Parameter.PRO_INTEGER, 0, 9, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(11, "subPosition", 0, Parameter.PRO_INTEGER, 0, 10, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(12, "orderAmount", 0, Parameter.PRO_INTEGER, 0, 11, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(13, "shortTitle", 0, Parameter.PRO_CHARACTER, 0, 12, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(14, "messageNumber", 0, Parameter.PRO_INTEGER, 0, 13, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(15, "messageNbrZALVETRO", 0, Parameter.PRO_INTEGER, 0, 14, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(16, "messageDscription", 0, Parameter.PRO_CHARACTER, 0, 15, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(17, "errorNumber", 0, Parameter.PRO_INTEGER, 0, 16, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(18, "errorMessage", 0, Parameter.PRO_CHARACTER, 0, 17, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(19, "cexNumber", 0, Parameter.PRO_INTEGER, 0, 18, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(20, "orderNumber", 0, Parameter.PRO_CHARACTER, 0, 19, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(21, "positionType", 0, Parameter.PRO_INTEGER, 0, 20, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(22, "titleDescription", 0, Parameter.PRO_CHARACTER, 0, 21, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(23, "singlePrice", 0, Parameter.PRO_DECIMAL, 0, 22, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(24, "discountPercent", 0, Parameter.PRO_DECIMAL, 0, 23, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(25, "sumPrice", 0, Parameter.PRO_DECIMAL, 0, 24, 0, "", "", 0, null, "");
       // The ParPos to subscriptionID block matches input fields 20 to 37 by name and code. Here it
       // sits at positions 26 to 43.
-      SerNewOrdHdr_MetaData2.setFieldDesc(26, "ParPos", 0, 4, 0, 25, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(27, "DelDat", 0, 2, 0, 26, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(28, "FTPIbf", 0, 1, 0, 27, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(29, "FTPIbi", 0, 1, 0, 28, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(30, "FTPIbz", 0, 1, 0, 29, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(31, "FTPIea", 0, 1, 0, 30, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(32, "FTPIfn", 0, 1, 0, 31, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(33, "FTPIHa", 0, 1, 0, 32, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(34, "FTPIne", 0, 1, 0, 33, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(35, "FTPMdu", 0, 1, 0, 34, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(36, "FTPORe", 0, 1, 0, 35, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(37, "FTPPRe", 0, 1, 0, 36, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(38, "FTPCst", 0, 1, 0, 37, 0, "", "", 3, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(39, "positionText01", 0, 1, 0, 38, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(40, "positionText02", 0, 1, 0, 39, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(41, "positionText03", 0, 1, 0, 40, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(42, "licenseKeyList", 0, 1, 0, 41, 0, "", "", 0, null, "");
-      SerNewOrdHdr_MetaData2.setFieldDesc(43, "subscriptionID", 0, 1, 0, 42, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(26, "ParPos", 0, Parameter.PRO_INTEGER, 0, 25, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(27, "DelDat", 0, Parameter.PRO_DATE, 0, 26, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(28, "FTPIbf", 0, Parameter.PRO_CHARACTER, 0, 27, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(29, "FTPIbi", 0, Parameter.PRO_CHARACTER, 0, 28, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(30, "FTPIbz", 0, Parameter.PRO_CHARACTER, 0, 29, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(31, "FTPIea", 0, Parameter.PRO_CHARACTER, 0, 30, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(32, "FTPIfn", 0, Parameter.PRO_CHARACTER, 0, 31, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(33, "FTPIHa", 0, Parameter.PRO_CHARACTER, 0, 32, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(34, "FTPIne", 0, Parameter.PRO_CHARACTER, 0, 33, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(35, "FTPMdu", 0, Parameter.PRO_CHARACTER, 0, 34, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(36, "FTPORe", 0, Parameter.PRO_CHARACTER, 0, 35, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(37, "FTPPRe", 0, Parameter.PRO_CHARACTER, 0, 36, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(38, "FTPCst", 0, Parameter.PRO_CHARACTER, 0, 37, 0, "", "", 3, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(39, "positionText01", 0, Parameter.PRO_CHARACTER, 0, 38, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(40, "positionText02", 0, Parameter.PRO_CHARACTER, 0, 39, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(41, "positionText03", 0, Parameter.PRO_CHARACTER, 0, 40, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(42, "licenseKeyList", 0, Parameter.PRO_CHARACTER, 0, 41, 0, "", "", 0, null, "");
+      SerNewOrdHdr_MetaData2.setFieldDesc(43, "subscriptionID", 0, Parameter.PRO_CHARACTER, 0, 42, 0, "", "", 0, null, "");
 
-      SerGetIdentificationType_MetaData1.setFieldDesc(1, "identificationType", 0, 1, 0, 0, 0, "", "", 0, null, "");
-      SerGetIdentificationType_MetaData1.setFieldDesc(2, "Description", 0, 1, 0, 1, 0, "", "", 0, null, "");
+      SerGetIdentificationType_MetaData1.setFieldDesc(1, "identificationType", 0, Parameter.PRO_CHARACTER, 0, 0, 0, "", "", 0, null, "");
+      SerGetIdentificationType_MetaData1.setFieldDesc(2, "Description", 0, Parameter.PRO_CHARACTER, 0, 1, 0, "", "", 0, null, "");
 
-      SerGetItemType_MetaData1.setFieldDesc(1, "itemType", 0, 1, 0, 0, 0, "", "", 0, null, "");
-      SerGetItemType_MetaData1.setFieldDesc(2, "Description", 0, 1, 0, 1, 0, "", "", 0, null, "");
+      SerGetItemType_MetaData1.setFieldDesc(1, "itemType", 0, Parameter.PRO_CHARACTER, 0, 0, 0, "", "", 0, null, "");
+      SerGetItemType_MetaData1.setFieldDesc(2, "Description", 0, Parameter.PRO_CHARACTER, 0, 1, 0, "", "", 0, null, "");
 
       // The request and result tables both start with lineNumber at column 0, which is the key
       // column of both.
-      SerGetTitAva_MetaData1.setFieldDesc(1, "lineNumber", 0, 4, 0, 0, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData1.setFieldDesc(2, "identificationType", 0, 1, 0, 1, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData1.setFieldDesc(3, "identificationNumber", 0, 1, 0, 2, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData1.setFieldDesc(4, "itemNumber", 0, 1, 0, 3, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData1.setFieldDesc(5, "itemType", 0, 1, 0, 4, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData1.setFieldDesc(6, "requestedAmount", 0, 4, 0, 5, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData1.setFieldDesc(1, "lineNumber", 0, Parameter.PRO_INTEGER, 0, 0, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData1.setFieldDesc(2, "identificationType", 0, Parameter.PRO_CHARACTER, 0, 1, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData1.setFieldDesc(3, "identificationNumber", 0, Parameter.PRO_CHARACTER, 0, 2, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData1.setFieldDesc(4, "itemNumber", 0, Parameter.PRO_CHARACTER, 0, 3, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData1.setFieldDesc(5, "itemType", 0, Parameter.PRO_CHARACTER, 0, 4, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData1.setFieldDesc(6, "requestedAmount", 0, Parameter.PRO_INTEGER, 0, 5, 0, "", "", 0, null, "");
 
-      SerGetTitAva_MetaData2.setFieldDesc(1, "lineNumber", 0, 4, 0, 0, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData2.setFieldDesc(2, "resultAmount", 0, 4, 0, 1, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData2.setFieldDesc(3, "shortTitle", 0, 1, 0, 2, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData2.setFieldDesc(4, "messageNumber", 0, 4, 0, 3, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData2.setFieldDesc(5, "messageNbrZALVETRO", 0, 4, 0, 4, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData2.setFieldDesc(6, "messageDscription", 0, 1, 0, 5, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData2.setFieldDesc(7, "errorNumber", 0, 4, 0, 6, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData2.setFieldDesc(8, "errorMessage", 0, 1, 0, 7, 0, "", "", 0, null, "");
-      SerGetTitAva_MetaData2.setFieldDesc(9, "availabilityMessage", 0, 1, 0, 8, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData2.setFieldDesc(1, "lineNumber", 0, Parameter.PRO_INTEGER, 0, 0, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData2.setFieldDesc(2, "resultAmount", 0, Parameter.PRO_INTEGER, 0, 1, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData2.setFieldDesc(3, "shortTitle", 0, Parameter.PRO_CHARACTER, 0, 2, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData2.setFieldDesc(4, "messageNumber", 0, Parameter.PRO_INTEGER, 0, 3, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData2.setFieldDesc(5, "messageNbrZALVETRO", 0, Parameter.PRO_INTEGER, 0, 4, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData2.setFieldDesc(6, "messageDscription", 0, Parameter.PRO_CHARACTER, 0, 5, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData2.setFieldDesc(7, "errorNumber", 0, Parameter.PRO_INTEGER, 0, 6, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData2.setFieldDesc(8, "errorMessage", 0, Parameter.PRO_CHARACTER, 0, 7, 0, "", "", 0, null, "");
+      SerGetTitAva_MetaData2.setFieldDesc(9, "availabilityMessage", 0, Parameter.PRO_CHARACTER, 0, 8, 0, "", "", 0, null, "");
    }
 
    /// <summary>
