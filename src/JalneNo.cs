@@ -481,7 +481,7 @@ public class JalneNo : AppObject
       Parms.setStringParameter(60, DeliveryComment, ParameterSet.INPUT);
       // The strongly typed table is passed as a plain DataTable together with its type name. Its
       // layout is described by SerNewOrdHdr_MetaData1 in the schema below.
-      Parms.setDataTableParameter(61, (DataTable) orderPosition, ParameterSet.INPUT, "StrongTypesNS.orderPositionDataTable");
+      Parms.setDataTableParameter(61, orderPosition, ParameterSet.INPUT, "StrongTypesNS.orderPositionDataTable");
       // Output slots are registered with null or 0 placeholders. Their values come back from
       // getOutputParameter after the call.
       Parms.setStringParameter(62, null, ParameterSet.OUTPUT);
@@ -541,7 +541,7 @@ public class JalneNo : AppObject
       }
 
       ParameterSet Parms = new ParameterSet(1);
-      Parms.setDataTableParameter(1, (DataTable) null, ParameterSet.OUTPUT, "StrongTypesNS.customerTypeDataTable");
+      Parms.setDataTableParameter(1, null, ParameterSet.OUTPUT, "StrongTypesNS.customerTypeDataTable");
 
       RqContext rqCtx = null;
 
@@ -570,7 +570,7 @@ public class JalneNo : AppObject
       }
 
       ParameterSet Parms = new ParameterSet(1);
-      Parms.setDataTableParameter(1, (DataTable) null, ParameterSet.OUTPUT, "StrongTypesNS.articleTypeDataTable");
+      Parms.setDataTableParameter(1, null, ParameterSet.OUTPUT, "StrongTypesNS.articleTypeDataTable");
 
       RqContext rqCtx = null;
 
@@ -601,8 +601,8 @@ public class JalneNo : AppObject
       }
 
       ParameterSet Parms = new ParameterSet(2);
-      Parms.setDataTableParameter(1, (DataTable) inputTable, ParameterSet.INPUT, "StrongTypesNS.inputTableDataTable");
-      Parms.setDataTableParameter(2, (DataTable) null, ParameterSet.OUTPUT, "StrongTypesNS.outputTableDataTable");
+      Parms.setDataTableParameter(1, inputTable, ParameterSet.INPUT, "StrongTypesNS.inputTableDataTable");
+      Parms.setDataTableParameter(2, null, ParameterSet.OUTPUT, "StrongTypesNS.outputTableDataTable");
 
       RqContext rqCtx = null;
 
