@@ -506,24 +506,14 @@ public class JalneNo : AppObject
       // Runs synchronously, and all outputs are read only after it returns.
       rqCtx = runProcedure("SerNewOrdHdr.p", Parms, Parms_MetaSchema);
 
-      Object outValue;
-
-      outValue = Parms.getOutputParameter(62);
-      outIdentificationNumber = (string)outValue;
-      outValue = Parms.getOutputParameter(63);
-      outIdentificationType = (string)outValue;
-      outValue = Parms.getOutputParameter(64);
-      outrefernceNumberHeader = (string)outValue;
-      outValue = Parms.getOutputParameter(65);
-      outModeOfDispatch = (string)outValue;
-      outValue = Parms.getOutputParameter(66);
-      outErrorNumber = (int)outValue;
-      outValue = Parms.getOutputParameter(67);
-      outErrorMessage = (string)outValue;
-      outValue = Parms.getOutputParameter(68);
-      outOrderNumber = (string)outValue;
-      outValue = Parms.getOutputParameter(69);
-      outPosition = (StrongTypesNS.outPositionDataTable)outValue;
+      outIdentificationNumber = (string)Parms.getOutputParameter(62);
+      outIdentificationType = (string)Parms.getOutputParameter(63);
+      outrefernceNumberHeader = (string)Parms.getOutputParameter(64);
+      outModeOfDispatch = (string)Parms.getOutputParameter(65);
+      outErrorNumber = (int)Parms.getOutputParameter(66);
+      outErrorMessage = (string)Parms.getOutputParameter(67);
+      outOrderNumber = (string)Parms.getOutputParameter(68);
+      outPosition = (StrongTypesNS.outPositionDataTable)Parms.getOutputParameter(69);
       // Releases the request context only if the call returned one.
       if (rqCtx != null) rqCtx.Release();
    }
@@ -550,10 +540,7 @@ public class JalneNo : AppObject
 
       rqCtx = runProcedure("SerGetIdentificationType.p", Parms, Parms_MetaSchema);
 
-      Object outValue;
-
-      outValue = Parms.getOutputParameter(1);
-      customerType = (StrongTypesNS.customerTypeDataTable)outValue;
+      customerType = (StrongTypesNS.customerTypeDataTable)Parms.getOutputParameter(1);
       if (rqCtx != null) rqCtx.Release();
    }
 
@@ -579,10 +566,7 @@ public class JalneNo : AppObject
 
       rqCtx = runProcedure("SerGetItemType.p", Parms, Parms_MetaSchema);
 
-      Object outValue;
-
-      outValue = Parms.getOutputParameter(1);
-      articleType = (StrongTypesNS.articleTypeDataTable)outValue;
+      articleType = (StrongTypesNS.articleTypeDataTable)Parms.getOutputParameter(1);
       if (rqCtx != null) rqCtx.Release();
    }
 
@@ -613,11 +597,8 @@ public class JalneNo : AppObject
 
       rqCtx = runProcedure("SerGetTitAva.p", Parms, Parms_MetaSchema);
 
-      Object outValue;
-
       // Only slot 2 is read. Slot 1 is input only.
-      outValue = Parms.getOutputParameter(2);
-      outputTable = (StrongTypesNS.outputTableDataTable)outValue;
+      outputTable = (StrongTypesNS.outputTableDataTable)Parms.getOutputParameter(2);
       if (rqCtx != null) rqCtx.Release();
    }
 
@@ -662,16 +643,10 @@ public class JalneNo : AppObject
       // No MetaSchema is passed because no table parameters are involved.
       rqCtx = runProcedure("CallSerNewStockEdi.p", Parms);
 
-      Object outValue;
-
-      outValue = Parms.getOutputParameter(8);
-      outIdentificationNumber = (string)outValue;
-      outValue = Parms.getOutputParameter(9);
-      outIdentificationType = (string)outValue;
-      outValue = Parms.getOutputParameter(10);
-      outErrorNumber = (int)outValue;
-      outValue = Parms.getOutputParameter(11);
-      outErrorMessage = (string)outValue;
+      outIdentificationNumber = (string)Parms.getOutputParameter(8);
+      outIdentificationType = (string)Parms.getOutputParameter(9);
+      outErrorNumber = (int)Parms.getOutputParameter(10);
+      outErrorMessage = (string)Parms.getOutputParameter(11);
       if (rqCtx != null) rqCtx.Release();
    }
 
@@ -748,18 +723,11 @@ public class JalneNo : AppObject
       // Scalar parameters only, so this overload is called without a schema.
       rqCtx = runProcedure("CallSerNewTitHdr.p", Parms);
 
-      Object outValue;
-
-      outValue = Parms.getOutputParameter(23);
-      outIdentificationNumber = (string)outValue;
-      outValue = Parms.getOutputParameter(24);
-      outIdentificationType = (string)outValue;
-      outValue = Parms.getOutputParameter(25);
-      outrefernceNumberHeader = (string)outValue;
-      outValue = Parms.getOutputParameter(26);
-      outErrorNumber = (int)outValue;
-      outValue = Parms.getOutputParameter(27);
-      outErrorMessage = (string)outValue;
+      outIdentificationNumber = (string)Parms.getOutputParameter(23);
+      outIdentificationType = (string)Parms.getOutputParameter(24);
+      outrefernceNumberHeader = (string)Parms.getOutputParameter(25);
+      outErrorNumber = (int)Parms.getOutputParameter(26);
+      outErrorMessage = (string)Parms.getOutputParameter(27);
       if (rqCtx != null) rqCtx.Release();
    }
 }
