@@ -12,29 +12,23 @@ using System.Xml.Linq;
 namespace Progress.Open4GL
 {
    /// <summary>
-   /// Where an app object connects: the Url's last path segment names the app service.
+   /// Where an app object connects: the Url's last path segment names the app service. The app
+   /// services of this process ask for no sign-in, so the user, password and server info go unused.
    /// </summary>
    public class Connection
    {
-      internal string UserId;
-      internal string Password;
-      internal string AppServerInfo;
       internal bool Released;
 
       public Connection(String urlString, String userId, String password, String appServerInfo)
       {
          Url = urlString;
-         UserId = userId;
-         Password = password;
-         AppServerInfo = appServerInfo;
       }
 
       public String Url { get; set; }
 
       /// <summary>
-      /// Reads the appSettings keys &lt;name&gt;URL, &lt;name&gt;UserId, &lt;name&gt;Password and
-      /// &lt;name&gt;AppServerInfo from Web.config in the application's base directory. A missing
-      /// file or key leaves the connection as it is.
+      /// Reads the appSettings key &lt;name&gt;URL from Web.config in the application's base
+      /// directory. A missing file or key leaves the connection as it is.
       /// </summary>
       public void GetWebConfigFileInfo(String appObjectName)
       {
@@ -44,9 +38,6 @@ namespace Progress.Open4GL
          Dictionary<string, string> settings = XDocument.Load(path).Descendants("appSettings").Elements("add")
                .ToDictionary(e => (string)e.Attribute("key"), e => (string)e.Attribute("value"));
          Url = settings.GetValueOrDefault(appObjectName + "URL", Url);
-         UserId = settings.GetValueOrDefault(appObjectName + "UserId", UserId);
-         Password = settings.GetValueOrDefault(appObjectName + "Password", Password);
-         AppServerInfo = settings.GetValueOrDefault(appObjectName + "AppServerInfo", AppServerInfo);
       }
 
       /// <summary>
